@@ -7,11 +7,5 @@ namespace Solribex.Maquina.Controladores.Apresentacao.Pulverizacao.Aplicativo.Mo
 {
     public partial class ApresentacaoNavegacaoTransistor : UserControl<ModuloApresentacaoNavegacaoTransistor, ICommand, Void>
     {
-        public ApresentacaoNavegacaoTransistor()
-        {
-            // Loads the paired markup. Its buttons bind to Modulo commands and PaginaSelecionada,
-            // so the data context must expose Modulo.
-            AvaloniaXamlLoader.Load(this);
-        }
     }
 }

@@ -9,10 +9,12 @@ using Solribex.Apresentacao.Avalonia.Preview;
 using Solribex.Maquina.Controladores.ModeloAplicacao.Pulverizacao;
 using Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos.Pulverizacao.ModuloTransistor;
 
-public partial class ApresentacaoNavegacaoTransistor : UserControl<ModuloApresentacaoNavegacaoTransistor, ICommand, Unit>
+public partial class ApresentacaoNavegacaoTransistor : UserControl<ModuloApresentacaoNavegacaoTransistor, ICommand, Void>
 {
     public ApresentacaoNavegacaoTransistor()
     {
+        // Loads the paired markup. Its buttons bind to Modulo commands and PaginaSelecionada,
+        // so the data context must expose Modulo.
         this.InitializeComponent();
     }
 

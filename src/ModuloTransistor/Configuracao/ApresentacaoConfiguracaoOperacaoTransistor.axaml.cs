@@ -9,12 +9,7 @@ namespace Solribex.Maquina.Controladores.Apresentacao.Pulverizacao.Aplicativo.Mo
 /// <summary>
 /// Fixed 1280x800 layout: an 80-high header row over a 720-high body, scaled to fit by a Viewbox.
 /// </summary>
-public class ApresentacaoConfiguracaoOperacaoTransistor : UserControl<ModeloApresentacaoConfiguracaoOperacaoTransistor, Void, Void>
+public partial class ApresentacaoConfiguracaoOperacaoTransistor : UserControl<ModeloApresentacaoConfiguracaoOperacaoTransistor, Void, Void>
 {
 	public ApresentacaoConfiguracaoOperacaoTransistor() => InitializeComponent();
-	public void InitializeComponent(Boolean loadXaml = true)
-	{
-		if (loadXaml)
-			AvaloniaXamlLoader.Load(this);
-	}
 }

@@ -6,16 +6,7 @@ using Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos.Pulverizacao
 
 namespace Solribex.Maquina.Controladores.Apresentacao.Pulverizacao.Aplicativo.ModuloTransistor.Configuracao;
 
-public class ApresentacaoConfiguracaoTransistor : UserControl<ModeloApresentacaoConfiguracaoTransistor, Void, Void>
+public partial class ApresentacaoConfiguracaoTransistor : UserControl<ModeloApresentacaoConfiguracaoTransistor, Void, Void>
 {
 	public ApresentacaoConfiguracaoTransistor() => InitializeComponent();
-	/// <summary>
-	/// With loadXaml false the markup is never loaded, so the control gets no content from its
-	/// XAML.
-	/// </summary>
-	public void InitializeComponent(Boolean loadXaml = true)
-	{
-		if (loadXaml)
-			AvaloniaXamlLoader.Load(this);
-	}
 }

@@ -7,7 +7,7 @@ using Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos.Pulverizacao
 
 namespace Solribex.Maquina.Controladores.Apresentacao.Pulverizacao.Aplicativo.ModuloTransistor.Configuracao;
 
-public class ApresentacaoRelatorioTransistor : UserControl<ModeloApresentacaoConfiguracaoRelatorioTransistor, Void, Void>
+public partial class ApresentacaoRelatorioTransistor : UserControl<ModeloApresentacaoConfiguracaoRelatorioTransistor, Void, Void>
 {
 	public ApresentacaoRelatorioTransistor() => InitializeComponent();
 	protected override void OnAttachedToVisualTree(VisualTreeAttachmentEventArgs e)
@@ -22,10 +22,5 @@ public class ApresentacaoRelatorioTransistor : UserControl<ModeloApresentacaoCon
 		base.OnDetachedFromVisualTree(e);
 		// Pairs with the start on attach: every detach finishes the run.
 		ModeloApresentacao.RunOnRunFinishing();
-	}
-	public void InitializeComponent(Boolean loadXaml = true)
-	{
-		if (loadXaml)
-			AvaloniaXamlLoader.Load(this);
 	}
 }

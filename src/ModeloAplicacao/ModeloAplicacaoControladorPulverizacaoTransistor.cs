@@ -1,0 +1,6 @@
+namespace Solribex.Maquina.Controladores.ModeloAplicacao.Pulverizacao;
+
+/// <summary>The transistor controller.</summary>
+public class ModeloAplicacaoControladorPulverizacaoTransistor : ModeloAplicacaoControladorPulverizacao
+{
+}
